@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using bsn.GoldParser.Grammar;
 using bsn.GoldParser.Semantic;
 
 namespace InterfacesAndClasses2.VBScriptParser.ParserLogic

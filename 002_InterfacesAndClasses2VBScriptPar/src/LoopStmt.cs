@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using bsn.GoldParser.Grammar;
 using bsn.GoldParser.Semantic;
 
 namespace InterfacesAndClasses2.VBScriptParser.ParserLogic

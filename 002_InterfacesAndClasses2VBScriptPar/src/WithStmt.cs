@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using bsn.GoldParser.Grammar;
 using bsn.GoldParser.Semantic;
 
 namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
