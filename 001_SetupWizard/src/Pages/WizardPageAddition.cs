@@ -70,7 +70,7 @@ namespace SetupWizard.Pages
         /// Visibility is set before the texts, and the texts are written even when the slot is
         /// hidden.
         /// </summary>
-        private static void SetApplication(string text, string description, Label label1, Label label2, AltaVioButton button, bool show = true)
+        private void SetApplication(string text, string description, Label label1, Label label2, AltaVioButton button, bool show = true)
         {
             label1.Visible = show;
             label2.Visible = show;

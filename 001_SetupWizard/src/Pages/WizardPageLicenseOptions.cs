@@ -3,6 +3,7 @@ using System.Threading;
 using System.Windows.Forms;
 using HouseBaseData;
 using InterfacesAndClasses;
+using GlobalParameters = HouseBaseData.GlobalParameters;
 
 namespace SetupWizard.Pages {
 	public partial class WizardPageLicenseOptions : WizardPage {

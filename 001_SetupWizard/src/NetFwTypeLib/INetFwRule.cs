@@ -1,0 +1,10 @@
+ // INetFwRule
+namespace NetFwTypeLib
+{
+  using System.Runtime.InteropServices;
+
+  [ComImport, TypeIdentifier, Guid("AF230D27-BABA-4E42-ACED-F524F22CFCE2")]
+  public interface INetFwRule
+  {
+  }
+}
