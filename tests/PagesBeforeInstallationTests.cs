@@ -137,7 +137,8 @@ namespace Tests
                     running.Kill();
                     running.WaitForExit();
                     Assert.Null(WizardDriver.ClickExpectingMessage(page.NextButton));
-                    Assert.IsType<WizardPageInstallation>(wizard.CurrentPage);
+                    // The uninstall runs next, and the wizard goes on by itself when it ends.
+                    Assert.True(WizardDriver.WaitFor(() => wizard.CurrentPage is WizardPageUserInformation));
                 }
                 finally
                 {

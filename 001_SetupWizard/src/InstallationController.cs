@@ -7,7 +7,9 @@ using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
+using SetupWizard.Actions;
 using SetupWizard.Steps;
 using WizardControls;
 
@@ -25,9 +27,16 @@ namespace SetupWizard
         /// </summary>
         public const string InstallRoot = "C:\\altaVio";
 
+        /// <summary>
+        /// Where an update backs up the install root, as the finished page names it.
+        /// </summary>
+        public const string BackupRoot = "C:\\altaVioBackup";
+
         private static readonly object LogLock = new object();
         private readonly List<KeyValuePair<UserInformationType, string>> _userInformations = new List<KeyValuePair<UserInformationType, string>>();
         private InstallationType _installationType;
+        private int _actionIndex;
+        private int _actionCount;
 
         public InstallationController()
         {
@@ -71,6 +80,22 @@ namespace SetupWizard
 
         public float MainVersionToInstall { get; private set; }
 
+        /// <summary>
+        /// The package file on this machine, once downloaded, and the folder it is unpacked to.
+        /// </summary>
+        public string PackageFile { get; set; }
+
+        public string UnpackedFolder { get; set; }
+
+        public string TemporaryFolder { get; private set; }
+
+        /// <summary>
+        /// Set once the run has begun to change the install root, so that a rollback is due.
+        /// </summary>
+        public bool HasChangedInstallRoot { get; set; }
+
+        public event InstallationProgressChangedEventHandler InstallationProgressChanged;
+
         public IList<KeyValuePair<UserInformationType, string>> UserInformations
         {
             get { return _userInformations; }
@@ -96,6 +121,109 @@ namespace SetupWizard
             CurrentInstallationState = InstallationState.Exit;
             Application.Exit();
         }
+
+        #region Installation run
+        /// <summary>
+        /// Runs the steps for the InstallationType on a background thread. Progress, and at the end
+        /// InstallationStep.Finished, arrive through InstallationProgressChanged.
+        /// </summary>
+        public void StartInstallation()
+        {
+            CurrentInstallationState = InstallationState.Installing;
+            new Thread(RunInstallation) { IsBackground = true }.Start();
+        }
+
+        private List<Actions.Action> CreateActions()
+        {
+            switch (InstallationType)
+            {
+                case InstallationType.NewDesktopInstallation:
+                    return new List<Actions.Action> { new DownloadAction(this), new UnzipAction(this), new CopyFilesAction(this), new FinishingAction(this) };
+                case InstallationType.NewServerInstallation:
+                    return new List<Actions.Action> { new DownloadAction(this), new UnzipAction(this), new CopyFilesAction(this), new ServerSpecificOptionsAction(this), new FinishingAction(this) };
+                case InstallationType.UpdateDesktop:
+                case InstallationType.UpdateServer:
+                    return new List<Actions.Action> { new BackupAction(this), new DownloadAction(this), new UnzipAction(this), new UpdateFilesAction(this) };
+                case InstallationType.Uninstall:
+                    return new List<Actions.Action> { new RemoveFilesAction(this) };
+                default:
+                    return new List<Actions.Action>();
+            }
+        }
+
+        private void RunInstallation()
+        {
+            TemporaryFolder = Path.Combine(Path.GetTempPath(), "SetupWizard-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(TemporaryFolder);
+            HasChangedInstallRoot = false;
+            var failed = false;
+            var actions = CreateActions();
+            _actionCount = actions.Count;
+            for (_actionIndex = 0; _actionIndex < actions.Count; _actionIndex++)
+            {
+                var action = actions[_actionIndex];
+                if (CurrentInstallationState == InstallationState.Canceling)
+                {
+                    break;
+                }
+                try
+                {
+                    action.Execute();
+                }
+                catch (Exception ex)
+                {
+                    LogError("Installation step " + action.GetType().Name + " failed", ex, true);
+                    AddUserInformation(UserInformationType.Error, "Fehler bei der Installation: " + ex.Message);
+                    failed = true;
+                    break;
+                }
+            }
+            if (failed || CurrentInstallationState == InstallationState.Canceling)
+            {
+                try
+                {
+                    new RollbackAction(this).Execute();
+                }
+                catch (Exception ex)
+                {
+                    LogError("Rollback failed", ex, true);
+                    AddUserInformation(UserInformationType.Error, "Die Änderungen konnten nicht vollständig rückgängig gemacht werden: " + ex.Message);
+                }
+                AddUserInformation(UserInformationType.Warning, failed ? "Die Installation ist fehlgeschlagen." : "Die Installation wurde abgebrochen.");
+                CurrentInstallationState = InstallationState.Canceled;
+            }
+            else
+            {
+                CurrentInstallationState = InstallationState.Finished;
+            }
+            try
+            {
+                Directory.Delete(TemporaryFolder, true);
+            }
+            catch (IOException ex)
+            {
+                LogError("Error deleting directory '" + TemporaryFolder + "'", ex);
+            }
+            ReportProgress(InstallationStep.Finished, 1, CurrentInstallationState == InstallationState.Finished ? "Fertig" : "Abgebrochen");
+        }
+
+        /// <summary>
+        /// Raises InstallationProgressChanged; an action's own progress (0 to 1) becomes the
+        /// progress of the whole run.
+        /// </summary>
+        public void ReportProgress(InstallationStep step, double progress, string text)
+        {
+            if (step != InstallationStep.Finished && step != InstallationStep.Rollback && _actionCount > 0)
+            {
+                progress = (Math.Min(_actionIndex, _actionCount - 1) + progress) / _actionCount;
+            }
+            var handler = InstallationProgressChanged;
+            if (handler != null)
+            {
+                handler(this, new InstallationProgressChangedEventArgs(step, progress, text));
+            }
+        }
+        #endregion
 
         #region User information and log
         public void AddUserInformation(UserInformationType type, string text)

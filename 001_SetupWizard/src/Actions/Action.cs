@@ -20,6 +20,11 @@ namespace SetupWizard.Actions
             _installationController = installationController;
         }
 
+        /// <summary>
+        /// Runs this step of the installation; a failure throws, and the run rolls back.
+        /// </summary>
+        public abstract void Execute();
+
         protected void CopyDirectory(string sourceDirName, string destDirName, bool copySubDirs,
             bool isRootCall = true)
         {

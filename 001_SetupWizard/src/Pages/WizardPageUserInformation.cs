@@ -16,8 +16,10 @@ namespace SetupWizard.Pages
                 Name = "listBoxUserInformation",
                 Font = new System.Drawing.Font("Microsoft Sans Serif", 9F),
                 HorizontalScrollbar = true,
-                Location = new System.Drawing.Point(220, 127),
-                Size = new System.Drawing.Size(412, 240)
+                BackColor = System.Drawing.Color.Black,
+                ForeColor = System.Drawing.Color.White,
+                Location = new System.Drawing.Point(220, 145),
+                Size = new System.Drawing.Size(412, 230)
             };
             Controls.Add(listBoxUserInformation);
             Name = "WizardPageUserInformation";

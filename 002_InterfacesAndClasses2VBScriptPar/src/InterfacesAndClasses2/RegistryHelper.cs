@@ -30,6 +30,17 @@ namespace InterfacesAndClasses2
             }
         }
 
+        public static void RemoveApplicationKey(string name)
+        {
+            using (var key = Registry.CurrentUser.OpenSubKey(ApplicationKeyPath, true))
+            {
+                if (key != null)
+                {
+                    key.DeleteValue(name, false);
+                }
+            }
+        }
+
         /// <summary>
         /// Set by the setup when it installed a server rather than a desktop installation.
         /// </summary>
