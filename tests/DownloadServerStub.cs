@@ -1,4 +1,8 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.CSharp;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
@@ -45,13 +49,24 @@ namespace Tests
         }
 
         /// <summary>
-        /// Packs the stand-in package as pack.sh does, with version.txt holding the display text.
+        /// Packs the stand-in package as pack.sh does: version.txt holds the display text, and the
+        /// stand-in program is compiled under the program's and the installers' names.
         /// </summary>
         public static void Pack(string packageFolder, string displayText, string zipFile)
         {
             var work = Path.Combine(Path.GetTempPath(), "package-" + Guid.NewGuid().ToString("N"));
             CopyFolder(packageFolder, work);
             File.WriteAllText(Path.Combine(work, "version.txt"), displayText + "\r\n");
+            var programs = new List<string> { "Bin\\AutomationServer.exe" };
+            programs.AddRange(File.ReadAllLines(Path.Combine(packageFolder, "Setup", "iBAS-Setup", "additions.txt")).Select(line => line.Split(';')[2]));
+            foreach (var program in programs)
+            {
+                var target = Path.Combine(work, Path.Combine(program.Split('\\')));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                var result = new CSharpCodeProvider().CompileAssemblyFromFile(
+                    new CompilerParameters { GenerateExecutable = true, OutputAssembly = target }, Path.Combine(packageFolder, "..", "StandIn.cs"));
+                if (result.Errors.HasErrors) throw new InvalidOperationException(result.Errors[0].ToString());
+            }
             ZipFile.CreateFromDirectory(work, zipFile);
             Directory.Delete(work, true);
         }

@@ -99,7 +99,9 @@ namespace Tests
                     Assert.True(finished.RestartServer);
                     wizard.Next();
                     Assert.Equal(InstallationState.Exit, wizard.Controller.CurrentInstallationState);
-                    Assert.Contains("shutdown /r /t 0", File.ReadAllText(Path.Combine(temporary, "shutdown-stand-in.log")));
+                    var log = Path.Combine(temporary, "shutdown-stand-in.log");
+                    Assert.True(WizardDriver.WaitFor(() => File.Exists(log), 10));
+                    Assert.Contains("shutdown /r /t 0", File.ReadAllText(log));
                 }
             }
             finally

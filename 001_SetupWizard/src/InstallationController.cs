@@ -225,6 +225,33 @@ namespace SetupWizard
         }
         #endregion
 
+        #region Additions
+        /// <summary>
+        /// The additional programs that the installation lists in Setup\iBAS-Setup\additions.txt,
+        /// one a line: title, description and the installer's path below the install root.
+        /// </summary>
+        public static List<string[]> GetAdditions()
+        {
+            var file = Path.Combine(InstallRoot, "Setup", "iBAS-Setup", "additions.txt");
+            if (!File.Exists(file))
+            {
+                return new List<string[]>();
+            }
+            return File.ReadAllLines(file)
+                .Select(line => line.Split(';'))
+                .Where(parts => parts.Length == 3 && parts[0].Trim().Length > 0)
+                .ToList();
+        }
+
+        /// <summary>
+        /// The full path of a file that a setting or a data file names below the install root.
+        /// </summary>
+        public static string PathBelowInstallRoot(string relativePath)
+        {
+            return Path.GetFullPath(Path.Combine(InstallRoot, Path.Combine(relativePath.Trim().Split(new[] { '\\' }, StringSplitOptions.RemoveEmptyEntries))));
+        }
+        #endregion
+
         #region User information and log
         public void AddUserInformation(UserInformationType type, string text)
         {

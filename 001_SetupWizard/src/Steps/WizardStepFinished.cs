@@ -30,7 +30,7 @@ namespace SetupWizard.Steps
     {
       if (WizardPageFinished.StartProgram)
       {
-        var program = Path.Combine(InstallationController.InstallRoot, Path.Combine(InstallationController.ProgramFile.Split('\\')));
+        var program = InstallationController.PathBelowInstallRoot(InstallationController.ProgramFile);
         try
         {
           Process.Start(new ProcessStartInfo(program) { WorkingDirectory = Path.GetDirectoryName(program) });
