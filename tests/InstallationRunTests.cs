@@ -77,7 +77,10 @@ namespace Tests
             var temporary = Path.Combine(Path.GetTempPath(), "shutdown-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(temporary);
             var path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(DownloadServerStub.RepositoryFolder, "stubs", "bin") + ":" + path);
+            var stubs = Path.Combine(DownloadServerStub.RepositoryFolder, "stubs", "bin");
+            // Without the stand-in, the machine's own shutdown would run.
+            Assert.True(File.Exists(Path.Combine(stubs, "shutdown")));
+            Environment.SetEnvironmentVariable("PATH", stubs + ":" + path);
             Environment.SetEnvironmentVariable("TMPDIR", temporary);
             try
             {
