@@ -262,7 +262,7 @@ namespace SetupWizard
             LogMessage(type + ": " + text);
         }
 
-        public static string LogFile
+        private static string LogFile
         {
             get { return Path.Combine(Path.GetTempPath(), "SetupWizard.log"); }
         }
