@@ -68,6 +68,11 @@ namespace Tests
             Assert.True(ColorHelper.ColorByNames.Red != ColorHelper.ColorByNames.Blue);
             Assert.False(ColorHelper.ColorByNames.Red.Equals(null));
 
+            var orange = new ColorHelper.Color(255, 128, 0, 255);
+            orange.Value0to1 = 0.5;
+            Assert.Equal(128, orange.ValueiBricksLogik);
+            Assert.Equal(new byte[] { 255, 127, 0 }, new[] { orange.RediBricksLogik, orange.GreeniBricksLogik, orange.BlueiBricksLogik });
+
             var logic = new ColorHelper.Color(0d, 1d, 0d, true);
             Assert.Equal(0, logic.ValueiBricksLogik);
             Assert.Equal(255, logic.Red);

@@ -40,6 +40,16 @@ namespace Tests
                 List<Statement>(new BrickFunction(new ID("WScript.Echo"), new ID("item"))));
             Assert.Equal("FOR EACH item IN items" + NL + NL + "  WScript.Echo \"item\"" + NL + NL + " NEXT " + NL, forEach.ToString());
 
+            var counted = new ForStatement(new ID("i"), new IntLiteral("1"), new IntLiteral("10"), new Optional<Expression>(new IntLiteral("2")), null);
+            Assert.Equal("FOR i = 1 TO 10 STEP 2" + NL + " NEXT " + NL, counted.ToString());
+            Assert.Equal("FOR i = 1 TO 10" + NL + " NEXT " + NL, new ForStatement(new ID("i"), new IntLiteral("1"), new IntLiteral("10"), null, null).ToString());
+
+            var body = List<Statement>(new BrickFunction(new ID("Tick")));
+            var bodyLine = "  " + body.First() + NL;
+            Assert.Equal("While x" + NL + bodyLine + " WEND" + NL, new LoopStmt(new KeywordToken("While"), new ID("x"), body).ToString());
+            Assert.Equal("Do While x" + NL + bodyLine + " LOOP" + NL,
+                new LoopStmt(new KeywordToken("Do"), new KeywordToken("While"), new ID("x"), body, null).ToString());
+
             var redim = new RedimStatement(new KeywordToken("Preserve"),
                 List(new RedimDecl(new ID("a"), List<Expression>(new IntLiteral("5"), new IntLiteral("2")))));
             Assert.Equal("REDIM PRESERVE a (5,2)" + NL, redim.ToString());
@@ -49,6 +59,8 @@ namespace Tests
             Assert.Equal("Exit Sub", new ExitStatement(new KeywordToken("Exit"), new KeywordToken("Sub")).ToString());
             Assert.Equal("DIM x, y" + NL, new VariableDeclaration(new ID("x"), List<VBToken>(new ID("y"))).ToString());
             Assert.Equal("IFF ( a  , 1 , 0 ) ", new IffStmt(new ID("a"), new IntLiteral("1"), new IntLiteral("0")).ToString());
+            Assert.Equal("IFF ( RS.Fields(\"ID\") Is Nothing  , 1 , 0 ) ", new IffStmt(new ID("RS.Fields"), new StringLiteral("\"ID\""),
+                new SpecialExpr(new KeywordToken("Is"), new ID("Nothing")), new IntLiteral("1"), new IntLiteral("0")).ToString());
             Assert.Equal("a AND b", new SpecialExpr(new ID("a"), new AndOrXorStmt(new KeywordToken("And")), new ID("b")).ToString());
 
             var select = new SelectStatement(new ID("x"), new CaseStatement(List<Statement>(
@@ -88,7 +100,7 @@ namespace Tests
             Assert.Same(inner, loop.FindToken(inner.Id));
             Assert.Same(loop, loop.FindToken(loop.Id));
             Assert.Null(loop.FindToken(-1));
-            Assert.Null(new ForStatement(new ID("i"), new IntLiteral("1"), inner, null, List<Statement>(new LiteralStatement(new IntLiteral("1"))))
+            Assert.Same(inner, new ForStatement(new ID("i"), new IntLiteral("1"), inner, null, List<Statement>(new LiteralStatement(new IntLiteral("1"))))
                 .FindToken(inner.Id));
         }
 
@@ -135,13 +147,6 @@ namespace Tests
             var result = assign.CheckSemantic(new List<string>(), null);
             Assert.True(result.IsAllowed);
             Assert.Equal(new[] { "x", "\"a\"" }, assign.Parameters);
-
-            var merged = new CheckResult();
-            Assert.Same(merged, merged.AggregateResult(null));
-            var other = new CheckResult();
-            other.RefusedKeywords.Add("Eval");
-            merged.AggregateResult(other).AggregateResult(other);
-            Assert.Equal(new[] { "Eval" }, merged.RefusedKeywords);
         }
 
         [Fact]

@@ -34,7 +34,7 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
             Ident = id as ID;
             Expression = fromexpression;
             ToExpression = toExpression;
-            // Holds the optional STEP part; ToString appends it directly after the TO expression.
+            // Holds the optional STEP part; ToString prints it after " STEP " when it holds a value.
             OptionalExpresssion = stepOptional;
             BlockStatements = blockStatements;
         }
@@ -61,8 +61,9 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
                 blockString = BlockStatements.Aggregate(blockString, (current, stmt) => current + ("  " + stmt + Environment.NewLine));
             }
             // For Each prints "FOR EACH x IN expr" and a newline; the counted form prints "FOR x =
-            // a TO b" plus the step. Both then add another newline, the body, and " NEXT ".
-            return "FOR" + (IsForEach ? " EACH " : " ") + Ident + (IsForEach ? " IN " + Expression + Environment.NewLine : " = " + Expression + " TO " + ToExpression + OptionalExpresssion) + Environment.NewLine + blockString + " NEXT " + Environment.NewLine;
+            // a TO b" plus " STEP s" when a step is given. Both then add another newline, the body,
+            // and " NEXT ".
+            return "FOR" + (IsForEach ? " EACH " : " ") + Ident + (IsForEach ? " IN " + Expression + Environment.NewLine : " = " + Expression + " TO " + ToExpression + (OptionalExpresssion != null && OptionalExpresssion.Value != null ? " STEP " + OptionalExpresssion : "")) + Environment.NewLine + blockString + " NEXT " + Environment.NewLine;
 
         }
 
@@ -121,10 +122,6 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
             OptionalExpresssion = info.GetValue("OptionalExpresssion", typeof(Optional<Expression>)) as Optional<Expression>;
            BlockStatements= info.GetValue("BlockStatements", typeof(Sequence<Statement>)) as Sequence<Statement>;
         }
-        /// <summary>
-        /// ToExpression is never searched here, so tokens inside the TO expression are not found
-        /// through this node.
-        /// </summary>
         public override VBToken FindToken(int id)
         {
             if (IsTokenTheSame(this, id))
@@ -138,6 +135,10 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
             if (IsTokenTheSame(Ident, id))
             {
                 return Ident;
+            }
+            if (IsTokenTheSame(ToExpression, id))
+            {
+                return ToExpression;
             }
             if (IsTokenTheSame(OptionalExpresssion, id))
             {
@@ -154,6 +155,10 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
             if (Ident != null && Ident.FindToken(id) != null)
             {
                 return Ident.FindToken(id);
+            }
+            if (ToExpression != null && ToExpression.FindToken(id) != null)
+            {
+                return ToExpression.FindToken(id);
             }
             if (OptionalExpresssion != null && OptionalExpresssion.FindToken(id) != null)
             {

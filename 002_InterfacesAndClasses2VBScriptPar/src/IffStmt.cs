@@ -55,7 +55,7 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         {
             // Null parts concatenate as empty strings. For example, condition a, true 1 and false
             // 0 print as "IFF ( a  , 1 , 0 ) ".
-            return "IFF ( " + Expression + " " + CompareExpression + BinaryOperator + " , " + Trues + " , " + Falses + " ) ";
+            return "IFF ( " + (FunctionId != null ? FunctionId + "(" + FunctionexExpression + ")" : "") + Expression + " " + CompareExpression + BinaryOperator + " , " + Trues + " , " + Falses + " ) ";
         }
 
         public override CheckResult CheckSemantic(List<string> whiteList, List<string> blackList)

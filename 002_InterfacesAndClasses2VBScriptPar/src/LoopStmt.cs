@@ -122,15 +122,12 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
             statements = LoopStatements.Aggregate(statements, (current, statement) => current + ("  " + statement + Environment.NewLine));
             switch (LoopType) {
                 case 1: return (BeginningLoopType.Value + Environment.NewLine + statements + " LOOP" + Environment.NewLine);
-                // No space is written between the keyword and the condition. The condition's own
-                // text must supply any separator.
-                case 2: return (BeginningLoopType.Value + Expression + Environment.NewLine + statements + " WEND" + Environment.NewLine);
+                case 2: return (BeginningLoopType.Value + " " + Expression + Environment.NewLine + statements + " WEND" + Environment.NewLine);
                 case 3: return (BeginningLoopType.Value + Environment.NewLine + statements + " LOOP " + EndCondition.Value + " " + Expression + Environment.NewLine);
                 default:
-                        // Form 0 prints the Do keyword, the While or Until keyword and a newline,
-                        // then the condition directly before the body. EndCondition must be
-                        // non-null here.
-                        return (BeginningLoopType.Value + EndCondition.Value + Environment.NewLine + Expression + statements + " LOOP" + Environment.NewLine);
+                        // Form 0 prints the Do keyword, the While or Until keyword and the condition,
+                        // then a newline and the body. EndCondition must be non-null here.
+                        return (BeginningLoopType.Value + " " + EndCondition.Value + " " + Expression + Environment.NewLine + statements + " LOOP" + Environment.NewLine);
             }
         }
         #endregion

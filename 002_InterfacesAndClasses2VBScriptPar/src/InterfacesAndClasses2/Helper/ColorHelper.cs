@@ -1011,13 +1011,10 @@ namespace InterfacesAndClasses2.Helper
             private void CalculateRgbToRgbv()
             {
                 //Alle Werte bei RGBV möglichst verschieben damit der grösste Wert im RGBV immer 0xFF ist!!
-                if (_valueiBricksLogik < _red) _valueiBricksLogik = _red;
-                // The brightness byte is only ever raised here, never lowered. It ends up at least
-                // as large as the biggest RGB channel, so the largest normalised channel comes out
-                // as 255. Example: with the brightness byte at 0 and RGB (100, 50, 0), it becomes
-                // 100 and the channels become 255, 127 and 0. If the brightness byte is already
-                // larger than every channel, for example 200 with RGB (100, 50, 0), it stays 200
-                // and the channels become 127, 63 and 0, so no channel reaches 255.
+                _valueiBricksLogik = _red;
+                // The brightness byte becomes the biggest RGB channel, so the largest normalised
+                // channel comes out as 255. Example: RGB (100, 50, 0) gives brightness 100 and the
+                // channels 255, 127 and 0.
                 if (_valueiBricksLogik < _green) _valueiBricksLogik = _green;
                 if (_valueiBricksLogik < _blue) _valueiBricksLogik = _blue;
 
