@@ -72,6 +72,22 @@ namespace Tests
         }
 
         [Fact]
+        public void FinishedPageOffersTheStartBoxAfterADesktopAndOnlyTheRestartBoxAfterAServerInstallation()
+        {
+            foreach (var type in new[] { InstallationType.NewDesktopInstallation, InstallationType.NewServerInstallation })
+            {
+                using (var wizard = new WizardDriver())
+                {
+                    wizard.Controller.InstallationType = type;
+                    wizard.Controller.WizardSteps.WizardStepFinished.Show();
+                    var finished = (WizardPageFinished)wizard.CurrentPage;
+                    Assert.Equal(type == InstallationType.NewDesktopInstallation, finished.StartProgram);
+                    Assert.Equal(type == InstallationType.NewServerInstallation, finished.RestartServer);
+                }
+            }
+        }
+
+        [Fact]
         public void NewServerInstallationDownloadsAppliesServerOptionsAndRestartsThroughShutdown()
         {
             var temporary = Path.Combine(Path.GetTempPath(), "shutdown-" + Guid.NewGuid().ToString("N"));

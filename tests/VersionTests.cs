@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using InterfacesAndClasses2.Controls;
 using SetupWizard;
@@ -80,6 +82,31 @@ namespace Tests
             finally
             {
                 File.Delete(BundledPackage);
+            }
+        }
+
+        [Fact]
+        public void NextWhileTheServersListStillLoadsAsksForAVersion()
+        {
+            // A server that takes the connection and never answers keeps the list loading.
+            var silent = new TcpListener(IPAddress.Loopback, 48151);
+            silent.Start();
+            try
+            {
+                using (var wizard = new WizardDriver())
+                {
+                    var step = wizard.Controller.WizardSteps.WizardStepVersion;
+                    step.Show();
+                    var page = (WizardPageVersion)step.WizardPage;
+                    Assert.Equal("Version wird gerade ermittelt...", ((Label)WizardDriver.Field(page, "labelVersion2Subtitle")).Text);
+                    WizardDriver.Click((AltaVioToggleButton)WizardDriver.Field(page, "buttonVersionInternet"));
+                    Assert.Equal("Keine Version gewählt", WizardDriver.ClickExpectingMessage(page.NextButton));
+                    Assert.Same(page, wizard.CurrentPage);
+                }
+            }
+            finally
+            {
+                silent.Stop();
             }
         }
 

@@ -17,7 +17,7 @@ namespace SetupWizard.Pages {
 			set {
 				Subtitle = "Danke dass Sie altaVio Automation Server installiert haben.";
 
-				checkBoxStartProgram.Visible = value == InstallationType.NewServerInstallation || value == InstallationType.UpdateDesktop;
+				checkBoxStartProgram.Visible = value == InstallationType.NewDesktopInstallation || value == InstallationType.UpdateDesktop;
 
 				checkBoxRestartServer.Visible = value == InstallationType.NewServerInstallation || value == InstallationType.UpdateServer;
 				labelRestartServer.Visible = value == InstallationType.NewServerInstallation || value == InstallationType.UpdateServer;

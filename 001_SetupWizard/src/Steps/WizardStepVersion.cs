@@ -65,7 +65,8 @@ namespace SetupWizard.Steps
         Controller.CancelInstallation();
         return;
       }
-      if (!WizardPageVersion.IsVersionIntegrated && !WizardPageVersion.IsVersionInternet)
+      // Until the list has loaded, the internet choice counts as no version chosen.
+      if (!WizardPageVersion.IsVersionIntegrated && !(_isInitFinished && WizardPageVersion.IsVersionInternet))
       {
         MessageBox.Show("Bitte wählen Sie eine Version aus", "Keine Version gewählt", MessageBoxButtons.OK, MessageBoxIcon.Error);
         return;
