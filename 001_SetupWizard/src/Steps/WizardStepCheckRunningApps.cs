@@ -43,7 +43,16 @@ namespace SetupWizard.Steps
       listBox.Items.Clear();
       foreach (var process in Process.GetProcesses())
       {
-        var name = Path.GetFileNameWithoutExtension(process.ProcessName);
+        string name;
+        try
+        {
+          name = Path.GetFileNameWithoutExtension(process.ProcessName);
+        }
+        catch (InvalidOperationException)
+        {
+          // The process ended after the list was taken.
+          continue;
+        }
         if (programs.Contains(name, StringComparer.OrdinalIgnoreCase) && !listBox.Items.Contains(name))
         {
           listBox.Items.Add(name);
