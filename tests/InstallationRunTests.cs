@@ -119,7 +119,7 @@ namespace Tests
                     wizard.Next();
                     Assert.Equal(InstallationState.Exit, wizard.Controller.CurrentInstallationState);
                     var log = Path.Combine(temporary, "shutdown-stand-in.log");
-                    Assert.True(WizardDriver.WaitFor(() => File.Exists(log), 10));
+                    Assert.True(WizardDriver.WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("shutdown /r /t 0"), 10));
                     Assert.Contains("shutdown /r /t 0", File.ReadAllText(log));
                 }
             }
