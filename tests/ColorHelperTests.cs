@@ -67,6 +67,8 @@ namespace Tests
             Assert.True(new ColorHelper.Color(DrawingColor.Red) == ColorHelper.ColorByNames.Red);
             Assert.True(ColorHelper.ColorByNames.Red != ColorHelper.ColorByNames.Blue);
             Assert.False(ColorHelper.ColorByNames.Red.Equals(null));
+            Assert.Contains(new ColorHelper.Color((byte)255, (byte)0, (byte)0, (byte)0), new System.Collections.Generic.HashSet<ColorHelper.Color> { ColorHelper.ColorByNames.Red });
+            Assert.Equal(255, new ColorHelper.Color("FF0000").Alpha);
 
             var orange = new ColorHelper.Color(255, 128, 0, 255);
             orange.Value0to1 = 0.5;

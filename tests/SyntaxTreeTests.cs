@@ -70,6 +70,22 @@ namespace Tests
         }
 
         [Fact]
+        public void CallArgumentsPrintAsWrittenInAnyCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                Assert.Equal("Wait  1.5" + NL, new BrickFunction(new ID("Wait"), new IntLiteral("1.5")).ToString());
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal("Set(x)" + NL, new BrickFunction(new ID("Set"), (Expression)new ID("x"), (Sequence<Expression>)null).ToString());
+        }
+
+        [Fact]
         public void TreeRoundTripsThroughBinarySerialization()
         {
             var call = new BrickFunction(new ID("shell.Run"), new StringLiteral("\"cmd\""));
@@ -114,7 +130,9 @@ namespace Tests
 
             var right = expression.Right;
             expression.AddElement(right, new LiteralStatement(new StringLiteral("\"True\"")));
-            Assert.IsType<BoolLiteral>(expression.Right);
+            Assert.IsType<StringLiteral>(expression.Right);
+            Assert.IsType<StringLiteral>(new LiteralStatement(new StringLiteral("\"12\"")).ConvertStatementToExpression());
+            Assert.IsType<BoolLiteral>(new LiteralStatement(new BoolLiteral(new KeywordToken("True"))).ConvertStatementToExpression());
             Assert.IsType<IntLiteral>(new LiteralStatement(new IntLiteral("12")).ConvertStatementToExpression());
             Assert.Equal("abc ", new LiteralStatement(new ID("abc")).ConvertStatementToExpression().ToString());
         }

@@ -151,11 +151,11 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
                         {
                             double doubleValue;
                             // Values that parse as double or bool are written through the .NET
-                            // conversion, so the text follows the current culture and bool becomes
-                            // "True" or "False".
-                            if (double.TryParse(expression.ToString(), out doubleValue))
+                            // conversion. Doubles are read and written in the invariant culture, so
+                            // the text keeps its decimal point; bool becomes "True" or "False".
+                            if (double.TryParse(expression.ToString(), System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out doubleValue))
                             {
-                                paramList += " " + doubleValue + ",";
+                                paramList += " " + doubleValue.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
                                 //Response.write(request.form('addSales')) works but if number is 0 or null we also face a problem   
                             }
                             else
@@ -195,10 +195,10 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
                     }
                 }
             }
-            if (!string.IsNullOrEmpty(paramList))
+            if (!string.IsNullOrEmpty(paramList) && paramList.EndsWith(","))
             {
-                // Drops the last character, normally the trailing comma. With a leading Expression
-                // and no arguments, this cuts the expression's final character.
+                // Drops the trailing comma of the last argument. A leading Expression with no
+                // arguments has none and stays whole.
                 paramList = paramList.Substring(0, paramList.Length - 1);
             }
             // Clears a lone pair of empty quotes, but only when HasNoParameters is set.

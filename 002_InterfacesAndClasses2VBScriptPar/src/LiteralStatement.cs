@@ -39,10 +39,9 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         public Expression ConvertStatementToExpression() {
             Boolean outBoolean;
             Int32 outInt;
-            // Quotes are stripped only for the type tests below. "\"True\"" therefore becomes a
-            // BoolLiteral and "\"12\"" an IntLiteral. Any other text falls back to a StringLiteral
-            // built from the unstripped text.
-            string temp = ToString().Replace("\"", "");
+            // A quoted string such as "\"True\"" or "\"12\"" passes neither type test below and
+            // stays a StringLiteral, built from the same text.
+            string temp = ToString();
             if (Boolean.TryParse(temp, out outBoolean)) {
                 return new BoolLiteral(outBoolean ? new KeywordToken("True") : new KeywordToken("False"));
             }

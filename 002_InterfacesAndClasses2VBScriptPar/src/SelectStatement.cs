@@ -34,8 +34,9 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
                 testString = testString + " " + caseStatement + ",";
             }
 
-            // Drops the final comma. With no branches the string is empty and Substring throws.
-            testString = testString.Substring(0, testString.Length - 1);
+            // Drops the final comma. With no branches the string is empty and stays so.
+            if (testString.Length > 0)
+                testString = testString.Substring(0, testString.Length - 1);
             return ("SELECT CASE " + Expression + Environment.NewLine + testString + " END SELECT" + Environment.NewLine);
         }
 

@@ -513,6 +513,8 @@ namespace InterfacesAndClasses2.Helper
             /// </summary>
             public Color(string color)
             {
+                // Opaque unless the string gives an alpha pair, like the byte constructor's default.
+                _alpha = 255;
                 SetFromRgbHexString(color);
             }
 
@@ -724,22 +726,13 @@ namespace InterfacesAndClasses2.Helper
             public override int GetHashCode()
             {
                 // The multiply-and-xor steps may overflow; unchecked makes them wrap instead of
-                // throwing in a checked build. Every field takes part in the mix, including alpha,
-                // the HSV doubles and the RGBV fields.
+                // throwing in a checked build. Like Equals, only red, green and blue take part, so
+                // colours that compare equal share a hash code.
                 unchecked
                 {
                     var result = _red.GetHashCode();
                     result = (result * 397) ^ _green.GetHashCode();
                     result = (result * 397) ^ _blue.GetHashCode();
-                    result = (result * 397) ^ _alpha.GetHashCode();
-                    result = (result * 397) ^ _hasiBricksLogik.GetHashCode();
-                    result = (result * 397) ^ _rediBricksLogik.GetHashCode();
-                    result = (result * 397) ^ _greeniBricksLogik.GetHashCode();
-                    result = (result * 397) ^ _blueiBricksLogik.GetHashCode();
-                    result = (result * 397) ^ _valueiBricksLogik.GetHashCode();
-                    result = (result * 397) ^ _hue.GetHashCode();
-                    result = (result * 397) ^ _saturation.GetHashCode();
-                    result = (result * 397) ^ _value.GetHashCode();
                     return result;
                 }
             }
@@ -875,7 +868,7 @@ namespace InterfacesAndClasses2.Helper
                     string b = color.Substring(4, 2);
 
                     // In the 6-character form, alpha is not touched and keeps its previous value.
-                    // A colour created with the string constructor starts with alpha 0. Each
+                    // A colour created with the string constructor starts opaque. Each
                     // channel that fails to parse as hex becomes 0 on its own, so "ZZ8000" gives
                     // (0, 128, 0).
                     if (!byte.TryParse(r, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture.NumberFormat, out _red))
