@@ -277,15 +277,16 @@ namespace SetupWizard.Actions
         {
             try
             {
-                var everyone =
-                    new SecurityIdentifier(WellKnownSidType.WorldSid, null).Translate(typeof(NTAccount)) as
+                // Signed-in users may change the data, but not its rights or owner.
+                var users =
+                    new SecurityIdentifier(WellKnownSidType.AuthenticatedUserSid, null).Translate(typeof(NTAccount)) as
                         NTAccount;
-                var identity = everyone.ToString();
+                var identity = users.ToString();
 
                 var dInfo = new DirectoryInfo(folderPath);
                 var dSecurity = dInfo.GetAccessControl();
                 dSecurity.AddAccessRule(new FileSystemAccessRule(identity,
-                    FileSystemRights.FullControl,
+                    FileSystemRights.Modify,
                     InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit, PropagationFlags.InheritOnly,
                     AccessControlType.Allow));
                 dInfo.SetAccessControl(dSecurity);
@@ -329,7 +330,7 @@ namespace SetupWizard.Actions
                         trustee["Name"] = identity;
                         trustee["SID"] = sidArr;
                         var ace = new ManagementClass(new ManagementPath("Win32_Ace"), null);
-                        ace["AccessMask"] = 2032127;
+                        ace["AccessMask"] = 1245631; // Change (Modify), not Full Control
                         ace["AceFlags"] = AceFlags.ObjectInherit | AceFlags.ContainerInherit;
                         ace["AceType"] = AceType.AccessAllowed;
                         ace["Trustee"] = trustee;

@@ -66,9 +66,16 @@ namespace SetupWizard.Pages
             // Two-digit name, for example 3 becomes "SetupWizard.Resources.03.jpg".
             string _imageResource = "SetupWizard.Resources." + imageNumber.ToString("00") + ".jpg";
 
+            Image _previousImage = this.pictureBoxDiashow.Image;
             using (Stream _imageStream = _assembly.GetManifestResourceStream(_imageResource))
+            using (Image _image = Image.FromStream(_imageStream))
             {
-                this.pictureBoxDiashow.Image = Image.FromStream(_imageStream);
+                // A copy, so the shown slide needs neither the stream nor the decoded image.
+                this.pictureBoxDiashow.Image = new Bitmap(_image);
+            }
+            if (_previousImage != null)
+            {
+                _previousImage.Dispose();
             }
         }
 
