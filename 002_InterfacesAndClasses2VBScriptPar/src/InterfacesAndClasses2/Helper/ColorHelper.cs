@@ -158,10 +158,10 @@ namespace InterfacesAndClasses2.Helper
             float t3;
             float t4;
             float t5;
-            float tmpcalc;
 
-            float fillfloat = 0;
-            float fillfloatgreen = 0;
+            float red;
+            float green;
+            float blue;
 
             // The polynomials below take the temperature in thousands of kelvin, so 4000 K becomes
             // t = 4.
@@ -175,39 +175,36 @@ namespace InterfacesAndClasses2.Helper
             // fifth-order polynomial in t.
             if (temp <= 6600)
             {
-                fillfloat = 1;
+                red = 1;
             }
             else
             {
-                tmpcalc = 0.0002889f * t5 - 0.01258f * t4 + 0.2148f * t3 - 1.776f * t2 + 6.907f * t - 8.723f;
-                fillfloat = tmpcalc;
+                red = 0.0002889f * t5 - 0.01258f * t4 + 0.2148f * t3 - 1.776f * t2 + 6.907f * t - 8.723f;
             }
 
             // Green uses a different polynomial on each side of 6600 K.
             if (temp <= 6600)
             {
-                tmpcalc = -0.00004593f * t5 + 0.001424f * t4 - 0.01489f * t3 + 0.0498f * t2 + 0.1669f * t - 0.1653f;
-                fillfloatgreen = tmpcalc;
+                green = -0.00004593f * t5 + 0.001424f * t4 - 0.01489f * t3 + 0.0498f * t2 + 0.1669f * t - 0.1653f;
             }
             else
             {
-                tmpcalc = -0.0000001308f * t5 + 0.00001745f * t4 - 0.0009116f * t3 + 0.02348f * t2 - 0.3048f * t + 2.159f;
-                fillfloatgreen = tmpcalc;
+                green = -0.0000001308f * t5 + 0.00001745f * t4 - 0.0009116f * t3 + 0.02348f * t2 - 0.3048f * t + 2.159f;
             }
 
             // Blue is 0 up to 2000 K and 1 from 6600 K upward, with a polynomial in between. At
             // exactly 6600 K the green branch above uses its low-temperature polynomial, while
             // blue is already 1.
             if (temp <= 2000)
-                tmpcalc = 0;
+                blue = 0;
             else if (temp < 6600)
-                tmpcalc = 0.00001764f * t5 + 0.0003575f * t4 - 0.01554f * t3 + 0.1549f * t2 - 0.3682f * t + 0.2386f;
+                blue = 0.00001764f * t5 + 0.0003575f * t4 - 0.01554f * t3 + 0.1549f * t2 - 0.3682f * t + 0.2386f;
             else
-                tmpcalc = 1;
+                blue = 1;
             // FromArgb takes alpha first. The alpha is ColorFloatToByte(1) = 255, followed by the
             // red, green and blue factors. Each factor is treated as linear light and
             // gamma-encoded to a byte.
-            return System.Drawing.Color.FromArgb((int)ColorFloatToByte(1), (int)ColorFloatToByte(fillfloat), (int)ColorFloatToByte(fillfloatgreen), (int)ColorFloatToByte(tmpcalc));
+            return System.Drawing.Color.FromArgb(ColorFloatToByte(1), ColorFloatToByte(red), ColorFloatToByte(green), ColorFloatToByte(blue));
         }
 
         /// <summary>
@@ -247,21 +244,20 @@ namespace InterfacesAndClasses2.Helper
         /// </summary>
         private static System.Drawing.Color ColorToAlpha(System.Drawing.Color src, System.Drawing.Color color)
         {
-            // All channels are scaled to 0..1. The names do not follow the channels: alpha, red
-            // and green hold the reference colour's R, G and B, while blue keeps the source alpha
-            // for the final multiplication.
-            double s_a = ((double)src.A) / 255.0;
-            double s_r = ((double)src.R) / 255.0;
-            double s_g = ((double)src.G) / 255.0;
-            double s_b = ((double)src.B) / 255.0;
-            double alpha = ((double)color.R) / 255.0;
-            double red = ((double)color.G) / 255.0;
-            double green = ((double)color.B) / 255.0;
-            double blue = s_a;
+            // All channels are scaled to 0..1. c_r, c_g and c_b hold the reference colour, and
+            // sourceAlpha keeps the source alpha for the final multiplication.
+            double s_a = src.A / 255.0;
+            double s_r = src.R / 255.0;
+            double s_g = src.G / 255.0;
+            double s_b = src.B / 255.0;
+            double c_r = color.R / 255.0;
+            double c_g = color.G / 255.0;
+            double c_b = color.B / 255.0;
+            double sourceAlpha = s_a;
             double alphaRed;
             // A reference channel near zero would divide by zero in the second formula. The source
             // channel itself is then taken as the alpha this channel needs.
-            if (alpha < 0.0001)
+            if (c_r < 0.0001)
             {
                 alphaRed = s_r;
             }
@@ -271,15 +267,15 @@ namespace InterfacesAndClasses2.Helper
                 // over the room left up to 1. Below it, the distance is taken over the reference
                 // value itself. Equal values need no opacity. Example: source 0.8 with reference
                 // 0.5 gives 0.3/0.5 = 0.6.
-                if (s_r > alpha)
+                if (s_r > c_r)
                 {
-                    alphaRed = (s_r - alpha) / (1.0 - alpha);
+                    alphaRed = (s_r - c_r) / (1.0 - c_r);
                 }
                 else
                 {
-                    if (s_r < alpha)
+                    if (s_r < c_r)
                     {
-                        alphaRed = (alpha - s_r) / alpha;
+                        alphaRed = (c_r - s_r) / c_r;
                     }
                     else
                     {
@@ -288,21 +284,21 @@ namespace InterfacesAndClasses2.Helper
                 }
             }
             double alphaGreen;
-            if (red < 0.0001)
+            if (c_g < 0.0001)
             {
                 alphaGreen = s_g;
             }
             else
             {
-                if (s_g > red)
+                if (s_g > c_g)
                 {
-                    alphaGreen = (s_g - red) / (1.0 - red);
+                    alphaGreen = (s_g - c_g) / (1.0 - c_g);
                 }
                 else
                 {
-                    if (s_g < red)
+                    if (s_g < c_g)
                     {
-                        alphaGreen = (red - s_g) / red;
+                        alphaGreen = (c_g - s_g) / c_g;
                     }
                     else
                     {
@@ -311,21 +307,21 @@ namespace InterfacesAndClasses2.Helper
                 }
             }
             double alphaBlue;
-            if (green < 0.0001)
+            if (c_b < 0.0001)
             {
                 alphaBlue = s_b;
             }
             else
             {
-                if (s_b > green)
+                if (s_b > c_b)
                 {
-                    alphaBlue = (s_b - green) / (1.0 - green);
+                    alphaBlue = (s_b - c_b) / (1.0 - c_b);
                 }
                 else
                 {
-                    if (s_b < green)
+                    if (s_b < c_b)
                     {
-                        alphaBlue = (green - s_b) / green;
+                        alphaBlue = (c_b - s_b) / c_b;
                     }
                     else
                     {
@@ -362,10 +358,10 @@ namespace InterfacesAndClasses2.Helper
             // the alpha is then scaled by the source's own alpha.
             if (s_a >= 0.0001)
             {
-                s_r = (s_r - alpha) / s_a + alpha;
-                s_g = (s_g - red) / s_a + red;
-                s_b = (s_b - green) / s_a + green;
-                s_a = s_a * blue;
+                s_r = (s_r - c_r) / s_a + c_r;
+                s_g = (s_g - c_g) / s_a + c_g;
+                s_b = (s_b - c_b) / s_a + c_b;
+                s_a = s_a * sourceAlpha;
             }
             // Truncation to int means 0.999 becomes 254 rather than 255.
             return System.Drawing.Color.FromArgb((int)(s_a * 255), (int)(s_r * 255), (int)(s_g * 255), (int)(s_b * 255));
@@ -962,14 +958,8 @@ namespace InterfacesAndClasses2.Helper
             //Calculate Argb to Hsv, returns matching HSV
             private void CalculateArgbToHsv()
             {
-                double Saturation;
-                double Hue;
-                double Value;
                 // Alpha is passed along but does not affect hue, saturation or value.
-                ColorHelper.ColorToHSV(System.Drawing.Color.FromArgb(Alpha, Red, Green, Blue), out Hue, out Saturation, out Value);
-                _saturation = Saturation;
-                _hue = Hue;
-                _value = Value;
+                ColorHelper.ColorToHSV(System.Drawing.Color.FromArgb(Alpha, Red, Green, Blue), out _hue, out _saturation, out _value);
             }
 
             //Calculate Hsv to Argb, returns color
@@ -1019,9 +1009,9 @@ namespace InterfacesAndClasses2.Helper
                     // The float result is truncated by the byte cast, not rounded. Because the
                     // brightness byte is at least each channel, every quotient is at most 1 and
                     // the product stays within 0..255.
-                    _rediBricksLogik = (byte)((float)_red / (float)_valueiBricksLogik * 255f);
-                    _greeniBricksLogik = (byte)((float)_green / (float)_valueiBricksLogik * 255f);
-                    _blueiBricksLogik = (byte)((float)_blue / (float)_valueiBricksLogik * 255f);
+                    _rediBricksLogik = (byte)((float)_red / _valueiBricksLogik * 255f);
+                    _greeniBricksLogik = (byte)((float)_green / _valueiBricksLogik * 255f);
+                    _blueiBricksLogik = (byte)((float)_blue / _valueiBricksLogik * 255f);
                 }
             }
 
