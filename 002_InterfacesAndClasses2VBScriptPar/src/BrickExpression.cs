@@ -43,7 +43,7 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         /// </summary>
         [Rule(@"<LeftExpr> ::= <QualifiedID> ~'(' <RenverelExprList> ')' ~<NLOpt>")]
         public BrickExpression(ID identifier, Sequence<Expression> exprList,
-            VBToken encloosedcloseToken)
+            VBToken closeToken)
         {
             Identifier = identifier;
             ExprList = exprList;

@@ -51,7 +51,7 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         /// </summary>
         [Rule(@"<iBricksFunction>::= <QualifiedID> ~'(' ')' ~<NL>")]
         public BrickFunction(ID identifier, VBToken enclosed)
-            : this(identifier, new Sequence<Expression>(), (VBToken)null, (Optional<Comment>)null)
+            : this(identifier, new Sequence<Expression>(), null, null)
         {
         }
 
@@ -81,14 +81,14 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         }
 
         [Rule(@"<iBricksFunction>::= <QualifiedID> ~'(' <RenverelExprList> ')'  ~<NL>")]
-        public BrickFunction(ID identifier, Sequence<Expression> exprList, VBToken encloosedcloseToken)
+        public BrickFunction(ID identifier, Sequence<Expression> exprList, VBToken closeToken)
         {
             _identifier = identifier;
             ExprList = exprList;
             _isEnclosed = true;
         }
         [Rule(@"<iBricksFunction>::= <QualifiedID> ~'(' <RenverelExprList> ')' <ChainCommentOpt> ~<NL>")]
-        public BrickFunction(ID identifier, Sequence<Expression> exprList, VBToken encloosedcloseToken, Optional<Comment> chainComment)
+        public BrickFunction(ID identifier, Sequence<Expression> exprList, VBToken closeToken, Optional<Comment> chainComment)
         {
             _identifier = identifier;
             ExprList = exprList;

@@ -24,10 +24,10 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         [Rule(@"<ExitStmt>  ::= Exit Function")]
         [Rule(@"<ExitStmt>  ::= Exit Property")]
         [Rule(@"<ExitStmt>  ::= Exit Sub")]
-        public ExitStatement(KeywordToken exit, KeywordToken exitFor)
+        public ExitStatement(KeywordToken exit, KeywordToken exitFrom)
         {
             Exit = exit;
-            ExitFrom = exitFor;
+            ExitFrom = exitFrom;
         }
         public override string ToString()
         {

@@ -27,12 +27,12 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         }
 
         [Rule(@"<ForStmt> ::= ~For <ExtendedID> ~'=' <Expr> ~To <Expr> <StepOpt> ~<NL> <BlockStmtList> ~Next ~<NL>")]
-        public ForStatement(VBToken id, Expression fromexpression,Expression toExpression, Optional<Expression> stepOptional,
+        public ForStatement(VBToken id, Expression fromExpression,Expression toExpression, Optional<Expression> stepOptional,
             Sequence<Statement> blockStatements)
         {
             // The "as" cast leaves Ident null if the ExtendedID token is not an ID.
             Ident = id as ID;
-            Expression = fromexpression;
+            Expression = fromExpression;
             ToExpression = toExpression;
             // Holds the optional STEP part; ToString prints it after " STEP " when it holds a value.
             OptionalExpresssion = stepOptional;

@@ -27,17 +27,17 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         /// </summary>
         /// <returns > Select node</returns>
         public override string ToString() {
-            var testString = "";
+            var caseBranches = "";
             // Each branch is printed as " branch,", so two branches x and y give " x, y," before
             // the cut below.
             foreach (var caseStatement in CaseStatement.BlockStatements) {
-                testString = testString + " " + caseStatement + ",";
+                caseBranches = caseBranches + " " + caseStatement + ",";
             }
 
             // Drops the final comma. With no branches the string is empty and stays so.
-            if (testString.Length > 0)
-                testString = testString.Substring(0, testString.Length - 1);
-            return ("SELECT CASE " + Expression + Environment.NewLine + testString + " END SELECT" + Environment.NewLine);
+            if (caseBranches.Length > 0)
+                caseBranches = caseBranches.Substring(0, caseBranches.Length - 1);
+            return ("SELECT CASE " + Expression + Environment.NewLine + caseBranches + " END SELECT" + Environment.NewLine);
         }
 
         public Expression Expression {

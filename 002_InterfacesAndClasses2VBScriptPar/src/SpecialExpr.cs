@@ -48,13 +48,13 @@ namespace InterfacesAndClasses2.VBScriptParser.ParserLogic
         ///   SpecialExpr ::= OrExpr Or AndExpr
         /// </summary>
         /// <param name="leftExpression"> </param>
-        /// <param name="andorxor"> </param>
+        /// <param name="andOrXor"> </param>
         /// <param name="rightExpression"> </param>
         [Rule("<AndExpr> ::= <AndExpr> And <NotExpr>")]
         [Rule("<XorExpr> ::= <XorExpr> Xor <OrExpr>")]
         [Rule("<OrExpr>  ::= <OrExpr> Or <AndExpr>")]
-        public SpecialExpr(Expression leftExpression, AndOrXorStmt andorxor, Expression rightExpression) {
-            AndOrXor = andorxor;
+        public SpecialExpr(Expression leftExpression, AndOrXorStmt andOrXor, Expression rightExpression) {
+            AndOrXor = andOrXor;
             Left = leftExpression;
             Right = rightExpression;
         }

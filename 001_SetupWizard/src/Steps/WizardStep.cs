@@ -12,7 +12,7 @@ namespace SetupWizard.Steps
   {
     private WizardPage _wizardPage;
 
-    protected WizardStep(WizardPage wizardPage, InstallationController installationcController = null, bool hidePrevButton = false, bool hideNextButton = false)
+    protected WizardStep(WizardPage wizardPage, InstallationController installationController = null, bool hidePrevButton = false, bool hideNextButton = false)
     {
       _wizardPage = wizardPage;
       _wizardPage.BackButton.Click += _wizardPage_BackClicked;
@@ -31,9 +31,9 @@ namespace SetupWizard.Steps
 
       // A null controller leaves Controller unset, and AllSteps, Back, Next and Cancel then throw
       // until it is assigned.
-      if (installationcController != null)
+      if (installationController != null)
       {
-        Controller = installationcController;
+        Controller = installationController;
       }
     }
 
